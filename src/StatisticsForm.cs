@@ -33,94 +33,94 @@ namespace Byte_Documenter
 			{
 				// Matches anywhere in the text, not only at line starts. "// Int:" never matches
 				// inside "// Net-Order Int:", so no comment counts twice.
-				int num = Occurrences("// ASCII:", text);
-				int num2 = Occurrences("// Unicode:", text);
-				int num3 = Occurrences("// Int:", text);
-				int num4 = Occurrences("// Net-Order Int:", text);
-				int num5 = Occurrences("// Short:", text);
-				int num6 = Occurrences("// Long:", text);
-				int num7 = Occurrences("// Float:", text);
-				int num8 = Occurrences("// Double:", text);
-				int num9 = num + num2 + num3 + num4 + num5 + num6 + num7 + num8;
+				int asciiCount = Occurrences("// ASCII:", text);
+				int unicodeCount = Occurrences("// Unicode:", text);
+				int intCount = Occurrences("// Int:", text);
+				int netOrderIntCount = Occurrences("// Net-Order Int:", text);
+				int shortCount = Occurrences("// Short:", text);
+				int longCount = Occurrences("// Long:", text);
+				int floatCount = Occurrences("// Float:", text);
+				int doubleCount = Occurrences("// Double:", text);
+				int totalCount = asciiCount + unicodeCount + intCount + netOrderIntCount + shortCount + longCount + floatCount + doubleCount;
 				// A zero count is shown blank, while the total always shows a number.
-				if (num == 0)
+				if (asciiCount == 0)
 				{
 					labelAStringCount.Text = "";
 				}
 				else
 				{
-					labelAStringCount.Text = num.ToString();
+					labelAStringCount.Text = asciiCount.ToString();
 				}
-				if (num2 == 0)
+				if (unicodeCount == 0)
 				{
 					labelUStringCount.Text = "";
 				}
 				else
 				{
-					labelUStringCount.Text = num2.ToString();
+					labelUStringCount.Text = unicodeCount.ToString();
 				}
-				if (num3 == 0)
+				if (intCount == 0)
 				{
 					labelIntCount.Text = "";
 				}
 				else
 				{
-					labelIntCount.Text = num3.ToString();
+					labelIntCount.Text = intCount.ToString();
 				}
-				if (num4 == 0)
+				if (netOrderIntCount == 0)
 				{
 					labelNetOrderIntCount.Text = "";
 				}
 				else
 				{
-					labelNetOrderIntCount.Text = num4.ToString();
+					labelNetOrderIntCount.Text = netOrderIntCount.ToString();
 				}
-				if (num5 == 0)
+				if (shortCount == 0)
 				{
 					labelShortCount.Text = "";
 				}
 				else
 				{
-					labelShortCount.Text = num5.ToString();
+					labelShortCount.Text = shortCount.ToString();
 				}
-				if (num6 == 0)
+				if (longCount == 0)
 				{
 					labelLongCount.Text = "";
 				}
 				else
 				{
-					labelLongCount.Text = num6.ToString();
+					labelLongCount.Text = longCount.ToString();
 				}
-				if (num7 == 0)
+				if (floatCount == 0)
 				{
 					labelFloatCount.Text = "";
 				}
 				else
 				{
-					labelFloatCount.Text = num7.ToString();
+					labelFloatCount.Text = floatCount.ToString();
 				}
-				if (num8 == 0)
+				if (doubleCount == 0)
 				{
 					labelDoubleCount.Text = "";
 				}
 				else
 				{
-					labelDoubleCount.Text = num8.ToString();
+					labelDoubleCount.Text = doubleCount.ToString();
 				}
-				labelTotalCount.Text = num9.ToString();
+				labelTotalCount.Text = totalCount.ToString();
 			}
 			else
 			{
 				// Empty text skips matching; all type labels clear and the total reads 0.
-				int num = 0;
-				int num2 = 0;
-				int num3 = 0;
-				int num4 = 0;
-				int num5 = 0;
-				int num6 = 0;
-				int num7 = 0;
-				int num8 = 0;
-				int num9 = num + num2 + num3 + num4 + num5 + num6 + num7 + num8;
+				int asciiCount = 0;
+				int unicodeCount = 0;
+				int intCount = 0;
+				int netOrderIntCount = 0;
+				int shortCount = 0;
+				int longCount = 0;
+				int floatCount = 0;
+				int doubleCount = 0;
+				int totalCount = asciiCount + unicodeCount + intCount + netOrderIntCount + shortCount + longCount + floatCount + doubleCount;
 				labelAStringCount.Text = "";
 				labelUStringCount.Text = "";
 				labelIntCount.Text = "";
@@ -129,7 +129,7 @@ namespace Byte_Documenter
 				labelLongCount.Text = "";
 				labelFloatCount.Text = "";
 				labelDoubleCount.Text = "";
-				labelTotalCount.Text = num9.ToString();
+				labelTotalCount.Text = totalCount.ToString();
 			}
 		}
 
