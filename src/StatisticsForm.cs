@@ -21,9 +21,7 @@ namespace Byte_Documenter
 		{
 			// The phrase is a regex pattern; the current phrases hold no metacharacters, so they
 			// match literally.
-			MatchCollection matchCollection = new Regex(phrase).Matches(source);
-			int count = matchCollection.Count;
-			return count;
+			return new Regex(phrase).Matches(source).Count;
 		}
 
 		private void CountDataTypeComments()
@@ -112,15 +110,6 @@ namespace Byte_Documenter
 			else
 			{
 				// Empty text skips matching; all type labels clear and the total reads 0.
-				int asciiCount = 0;
-				int unicodeCount = 0;
-				int intCount = 0;
-				int netOrderIntCount = 0;
-				int shortCount = 0;
-				int longCount = 0;
-				int floatCount = 0;
-				int doubleCount = 0;
-				int totalCount = asciiCount + unicodeCount + intCount + netOrderIntCount + shortCount + longCount + floatCount + doubleCount;
 				labelAStringCount.Text = "";
 				labelUStringCount.Text = "";
 				labelIntCount.Text = "";
@@ -129,7 +118,7 @@ namespace Byte_Documenter
 				labelLongCount.Text = "";
 				labelFloatCount.Text = "";
 				labelDoubleCount.Text = "";
-				labelTotalCount.Text = totalCount.ToString();
+				labelTotalCount.Text = "0";
 			}
 		}
 
